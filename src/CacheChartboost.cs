@@ -32,7 +32,7 @@ public class CacheChartboost : MonoBehaviour {
 			Chartboost.showInterstitial(CBLocation.Default);
 			// Preload the next ad right away so one is ready when the interval next elapses.
 			Chartboost.cacheInterstitial(CBLocation.Default);
-			ResetTimer();
+			sinceLastShow = 0f;
 		}
 	}
 	
